@@ -5,6 +5,7 @@ using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
 using System.Web.UI.WebControls.WebParts;
+using System.Web.Profile;
 
 public partial class providers_provider_newlook_fullwidth_master : System.Web.UI.MasterPage
 {

@@ -1,0 +1,2 @@
+<%@ Page Language="C#" MasterPageFile="~/providers/provider_newlook_fullwidth.Master" %>
+<asp:Content ContentPlaceHolderID="ContentPlaceHolder1" runat="server" />

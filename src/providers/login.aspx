@@ -1,0 +1,8 @@
+<%@ Page Language="C#" Inherits="providers_login" %>
+<html>
+<body>
+    <form runat="server">
+        <asp:Login ID="Login1" runat="server" OnLoggedIn="OnLoergin" />
+    </form>
+</body>
+</html>
