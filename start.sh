@@ -35,7 +35,7 @@ http {
     }
 }
 EOF
-fastcgi-mono-server4 /applications=/:"$root/src/" /socket=tcp:127.0.0.1:"$fastcgi" &
+TMPDIR=$run fastcgi-mono-server4 /applications=/:"$root/src/" /socket=tcp:127.0.0.1:"$fastcgi" &
 nginx -p "$run" -c "$run/nginx.conf" -e "$run/error.log" -g 'daemon off;' &
 echo "Serving http://127.0.0.1:$port/providers/"
 wait

@@ -35,16 +35,16 @@ public class Account
     private EntitySet<Professional> professionals = new EntitySet<Professional>();
 
     [Column(IsPrimaryKey = true)]
-    public int id;
+    public int id { get; set; }
 
     [Column]
-    public string name;
+    public string name { get; set; }
 
     [Column]
-    public bool provider;
+    public bool provider { get; set; }
 
     [Column]
-    public bool admin;
+    public bool admin { get; set; }
 
     [Association(Storage = "professionals", OtherKey = "accountid")]
     public EntitySet<Professional> Professionals
@@ -58,14 +58,14 @@ public class Account
 public class Professional
 {
     [Column(IsPrimaryKey = true)]
-    public int id;
+    public int id { get; set; }
 
     [Column]
-    public int? accountid;
+    public int? accountid { get; set; }
 
     [Column]
-    public string firstname;
+    public string firstname { get; set; }
 
     [Column]
-    public string lastname;
+    public string lastname { get; set; }
 }

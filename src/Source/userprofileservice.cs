@@ -1,11 +1,11 @@
 using System.Configuration;
+using System.Net.Configuration;
 using System.Net.Mail;
 using System.Web.Hosting;
 
 public class userprofileservice
 {
-    // E-mails an error to the address in the ErrorEmail setting, as web.config's mailSettings say;
-    // a pickup directory there is a virtual path (~/App_Data/mail).
+    // E-mails an error to the address in the ErrorEmail setting, as web.config's mailSettings say.
     public static void Sendemailwithexception(string message, string stackTrace)
     {
         MailMessage mail = new MailMessage();
@@ -13,10 +13,16 @@ public class userprofileservice
         mail.Subject = "Error: " + message;
         mail.Body = message + "\r\n\r\n" + stackTrace;
 
+        SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");
+
         using (SmtpClient client = new SmtpClient())
         {
+            // Mono's SmtpClient takes only the network settings from there: the delivery method and the pickup
+            // directory (a virtual path here) are set from them too.
+            client.DeliveryMethod = settings.DeliveryMethod;
+
             if (client.DeliveryMethod == SmtpDeliveryMethod.SpecifiedPickupDirectory)
-                client.PickupDirectoryLocation = HostingEnvironment.MapPath(client.PickupDirectoryLocation);
+                client.PickupDirectoryLocation = HostingEnvironment.MapPath(settings.SpecifiedPickupDirectory.PickupDirectoryLocation);
 
             client.Send(mail);
         }
