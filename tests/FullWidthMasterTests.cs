@@ -33,6 +33,7 @@ public class FullWidthMasterTests
         Assert.DoesNotContain("pacticeselcontainer", browser.Html);
         Assert.DoesNotContain("wiardmenuctrl", browser.Get("/providers/clients.aspx?accountid=1&professionalid=2&view=clients").Html);
         Assert.Contains("wiardmenuctrl", browser.Get("/providers/clients.aspx?accountid=1&professionalid=2").Html);
+        Assert.Equal("/providers/Login.aspx", browser.Get("/providers/add_appointments.aspx?accountid=4").Location);
     }
 
     [Fact]
@@ -88,11 +89,26 @@ public class FullWidthMasterTests
     public void ErrorOnTheWayIsEmailed()
     {
         string mail = Path.Combine(Site.Root, "src/App_Data/mail");
-        DateTime before = DateTime.UtcNow.AddSeconds(-1);
+        string[] before = Directory.GetFiles(mail, "*.eml");
+        var browser = new Browser(site).SignIn("Happy Paws");
 
-        Assert.Equal(HttpStatusCode.OK, new Browser(site).SignIn("Happy Paws").Get("/providers/add_appointments.aspx").Status);
+        site.Sql("ALTER TABLE professionals RENAME TO professionals_away;");
+        try
+        {
+            Assert.Equal(HttpStatusCode.OK, browser.Get(Appointments).Status);
+        }
+        finally
+        {
+            site.Sql("ALTER TABLE professionals_away RENAME TO professionals;");
+        }
 
-        Assert.Contains(Directory.GetFiles(mail, "*.eml").Where(f => File.GetLastWriteTimeUtc(f) >= before).Select(File.ReadAllText),
-            eml => eml.Contains("To: errors@localhost") && eml.Contains("at providers_provider_newlook_fullwidth.loadformdata"));
+        // The database's message spans two lines: the subject holds the first, the body all of it.
+        string eml = File.ReadAllText(Directory.GetFiles(mail, "*.eml").Except(before).Single());
+        string headers = eml.Substring(0, eml.IndexOf("\r\n\r\n"));
+        Assert.Contains("To: errors@localhost", headers);
+        Assert.Contains("Subject: Error: SQLite error\r\n", headers);
+        Assert.DoesNotContain("no such table", headers);
+        Assert.Contains("no such table: professionals", eml);
+        Assert.Contains("at providers_provider_newlook_fullwidth.loadformdata", eml);
     }
 }

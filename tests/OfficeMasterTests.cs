@@ -53,17 +53,18 @@ public class OfficeMasterTests
     }
 
     [Fact]
-    public void AccountThatIsNotAProviderIsSentBackToTheProvidersHome()
+    public void AccountThatIsNotAProviderOrAnotherPracticesIsSentBackToTheProvidersHome()
     {
         var browser = new Browser(site).SignIn("Happy Paws");
 
         Assert.Equal("/providers/", browser.Get("/providers/default.aspx?accountid=2").Location);
+        Assert.Equal("/providers/", browser.Get("/providers/default.aspx?accountid=4").Location);
     }
 
     [Fact]
     public void ProfessionalSelectorGoesToTheFirstProfessionalAndToTheChosenOne()
     {
-        var browser = new Browser(site).SignIn("Happy Paws");
+        var browser = new Browser(site).SignIn("Head Office");
         Assert.Equal("/providers/default.aspx?view=profile&accountid=4&professionalid=4", browser.Get("/providers/default.aspx?view=profile&accountid=4").Location);
 
         browser.Get("/providers/default.aspx?accountid=4&professionalid=4");

@@ -15,15 +15,15 @@ public sealed class Site : IDisposable
 {
     public static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
     public readonly int Port = FreePort();
+    public readonly string Database = Path.Combine(Path.GetTempPath(), "pet-test-" + Guid.NewGuid() + ".db");
     private readonly Process process;
 
     public Site()
     {
-        string database = Path.Combine(Path.GetTempPath(), "pet-test-" + Guid.NewGuid() + ".db");
-        Run("sqlite3", "\"" + database + "\"", string.Concat(new[] { "src/App_Data/schema.sql", "stubs/users.sql", "tests/data.sql" }.Select(f => File.ReadAllText(Path.Combine(Root, f)))));
+        Sql(string.Concat(new[] { "src/App_Data/schema.sql", "stubs/users.sql", "tests/data.sql" }.Select(f => File.ReadAllText(Path.Combine(Root, f)))));
 
         var start = new ProcessStartInfo("bash", "start.sh " + Port + " " + FreePort()) { WorkingDirectory = Root, UseShellExecute = false };
-        start.EnvironmentVariables["PET_DB"] = database;
+        start.EnvironmentVariables["PET_DB"] = Database;
         process = Process.Start(start);
 
         for (int i = 0; i < 180; i++, Thread.Sleep(1000))
@@ -44,6 +44,11 @@ public sealed class Site : IDisposable
     {
         Run("kill", "-TERM " + process.Id, "");
         process.WaitForExit(30000);
+    }
+
+    public void Sql(string statements)
+    {
+        Run("sqlite3", "\"" + Database + "\"", statements);
     }
 
     private static void Run(string file, string arguments, string input)

@@ -6,11 +6,12 @@ using System.Web.Hosting;
 public class userprofileservice
 {
     // E-mails an error to the address in the ErrorEmail setting, as web.config's mailSettings say.
+    // A subject is one line: it holds the message's first line, the body all of it.
     public static void Sendemailwithexception(string message, string stackTrace)
     {
         MailMessage mail = new MailMessage();
         mail.To.Add(ConfigurationManager.AppSettings["ErrorEmail"]);
-        mail.Subject = "Error: " + message;
+        mail.Subject = "Error: " + message.Split('\r', '\n')[0];
         mail.Body = message + "\r\n\r\n" + stackTrace;
 
         SmtpSection settings = (SmtpSection)ConfigurationManager.GetSection("system.net/mailSettings/smtp");

@@ -43,7 +43,8 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
         try
         {
 
-             if (Session["petlogProvider"] == null && Request.QueryString["type"] != "createnew")
+             if ((Session["petlogProvider"] == null && Request.QueryString["type"] != "createnew")
+                 || ((bool?)Session["petAdmin"] != true && Request.QueryString["accountid"] != null && Request.QueryString["accountid"] != Convert.ToString(Session["petlogProvider"])))
             {
                 Response.Redirect("~/providers/Login.aspx");
             }
@@ -65,8 +66,8 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
         }
         catch (Exception ex)
         {
-
-            userprofileservice.Sendemailwithexception(ex.Message, ex.StackTrace);
+            if (!(ex is System.Threading.ThreadAbortException))
+                userprofileservice.Sendemailwithexception(ex.Message, ex.StackTrace);
         }
 
 
@@ -75,7 +76,7 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
     public static string GetBasePath(Page page)
     {
         // Append the app name if present to the given URL.
-        string url = "http://" + page.Request.Url.Host + page.Request.ApplicationPath;
+        string url = page.Request.Url.Scheme + "://" + page.Request.Url.Host + page.Request.ApplicationPath;
         if (!url.EndsWith("/"))
         {
             url += "/";
@@ -99,7 +100,7 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
                         practicesDropDown.DataSource = db.Accounts.Where(u => u.provider == true).OrderBy(p => p.name);
                         practicesDropDown.DataBind();
                         practicesDropDown.Items.Insert(0, new ListItem("Select", "0"));
-                        if (Request.QueryString["accountid"] != null)
+                        if (Request.QueryString["accountid"] != null && practicesDropDown.Items.FindByValue(Request.QueryString["accountid"]) != null)
                         {
 
                             practicesDropDown.Items.FindByValue(Request.QueryString["accountid"]).Selected = true;
@@ -123,16 +124,19 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
                         this.PracticeID = int.Parse(Request.QueryString["accountid"].ToString());
 
                     }
+                    else if (Session["petlogProvider"] != null)
+                    {
+                        this.PracticeID = (int)Session["petlogProvider"];
+                    }
 
-                    professionalDropDown.DataSource = db.Accounts
-                        .Where(o => o.id == int.Parse(Request.QueryString["accountid"].ToString()))
-                        .First()
-                        .Professionals.Select(p => new { id = p.id, name = p.firstname + " " + p.lastname })
+                    professionalDropDown.DataSource = db.Professionals
+                        .Where(p => p.accountid == this.PracticeID)
+                        .Select(p => new { id = p.id, name = p.firstname + " " + p.lastname })
                         .OrderBy(s => s.name);
 
                     professionalDropDown.DataBind();
 
-                    if (Request.QueryString["professionalid"] != null)
+                    if (Request.QueryString["professionalid"] != null && professionalDropDown.Items.FindByValue(Request.QueryString["professionalid"]) != null)
                     {
                         professionalDropDown.Items.FindByValue(Request.QueryString["professionalid"].ToString()).Selected = true;
                     }
@@ -179,8 +183,8 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
                     pagename = "clients.aspx";
                 }
             }
-            PetDataContext db = new PetDataContext();
-            this.ProfessionalID = db.Accounts.Where(o => o.id == int.Parse(((DropDownList)sender).SelectedValue)).First().Professionals.First().id;
+            using (PetDataContext db = new PetDataContext())
+                this.ProfessionalID = db.Accounts.Where(o => o.id == int.Parse(((DropDownList)sender).SelectedValue)).First().Professionals.Select(p => p.id).FirstOrDefault();
             
         }
         catch (Exception ex)

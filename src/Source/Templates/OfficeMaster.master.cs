@@ -67,15 +67,16 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
 
             if ((Boolean?)Session["petAdmin"] == true)
             {
-                PetDataContext db = new PetDataContext();
-
-                practicesDropDown.DataSource = db.Accounts.Where(u => u.provider == true).OrderBy(p => p.name);
-                practicesDropDown.DataBind();
+                using (PetDataContext db = new PetDataContext())
+                {
+                    practicesDropDown.DataSource = db.Accounts.Where(u => u.provider == true).OrderBy(p => p.name);
+                    practicesDropDown.DataBind();
+                }
 
                 practicesDropDown.Items.Insert(0, new ListItem("Select", "0"));
 
 
-                if (accountIdFilter != "")
+                if (accountIdFilter != "" && practicesDropDown.Items.FindByValue(Request.QueryString["accountid"]) != null)
                 {
                     practicesDropDown.Items.FindByValue(Request.QueryString["accountid"].ToString()).Selected = true;
                 }
@@ -95,7 +96,7 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
 
             #endregion
 
-            #region checking if accountid belongs to accounts table otherwise abnormal login
+            #region checking if accountid belongs to provider accounts (a non-admin's own) otherwise abnormal login
 
             int accountid = 0;
 
@@ -108,7 +109,8 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
 
             if (accountid != 0)
             {
-                bool isproviderIdCorrectInternal = new PetDataContext().Accounts.First(o => o.id == accountid).provider;
+                bool isproviderIdCorrectInternal = new PetDataContext().Accounts.Any(o => o.id == accountid && o.provider)
+                    && (practiceSelector.Visible || (int?)Session["petlogProvider"] == accountid);
 
                 if (isproviderIdCorrectInternal == false)
                 {
@@ -124,7 +126,7 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
             professionalDropDown.DataSource = new PetDataContext().Professionals.Where(o => o.accountid == accountid).Select(p => new { id = p.id, name = p.firstname + " " + p.lastname }).OrderBy(s => s.name);
             professionalDropDown.DataBind();
 
-            if (professionalIdFilter != "")
+            if (professionalIdFilter != "" && professionalDropDown.Items.FindByValue(Request.QueryString["professionalid"]) != null)
             {
                 professionalDropDown.Items.FindByValue(Request.QueryString["professionalid"].ToString()).Selected = true;
             }
@@ -143,7 +145,7 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
 
     public static string GetBasePath(System.Web.UI.Page page)
     {
-        string basePath = "http://" + page.Request.Url.Host + page.Request.ApplicationPath;
+        string basePath = page.Request.Url.Scheme + "://" + page.Request.Url.Host + page.Request.ApplicationPath;
 
         if (!basePath.EndsWith("/"))
         {
@@ -200,7 +202,7 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
             professionalFilter = "";
 
 
-        Response.Redirect(GetBasePath(Page) + "providers/default.aspx" + viewFilter + accountFilter + professionalFilter);
+        Response.Redirect(GetBasePath(Page) + Request.AppRelativeCurrentExecutionFilePath.Substring(2) + viewFilter + accountFilter + professionalFilter);
     }
 
     #endregion

@@ -101,7 +101,7 @@ public partial class providers_newlook2 : System.Web.UI.MasterPage
                     practicesDropDown.DataSource = db.Accounts.Where(u => u.provider == true).OrderBy(p => p.name);
                     practicesDropDown.DataBind();
                     practicesDropDown.Items.Insert(0, new ListItem("Select", "0"));
-                    if (accountId != "")
+                    if (accountId != "" && practicesDropDown.Items.FindByValue(Request.QueryString["accountid"]) != null)
                     {
                         practicesDropDown.Items.FindByValue(Request.QueryString["accountid"].ToString()).Selected = true;
                     }
@@ -119,7 +119,7 @@ public partial class providers_newlook2 : System.Web.UI.MasterPage
                 }
                 
 
-                //check that the account you are viewing is a provider account. if not, reset session and send back to login
+                //check that the account you are viewing is a provider account, and your own unless you are an admin. if not, reset session and send back to login
                 int accountid=0;
 
                 if (Request.QueryString["accountid"] != null)
@@ -138,9 +138,9 @@ public partial class providers_newlook2 : System.Web.UI.MasterPage
                 if (accountid != 0)
                 {
                     PetDataContext db = new PetDataContext();
-                    if (!db.Accounts.First(o => o.id == accountid).provider)
+                    if (!db.Accounts.Any(o => o.id == accountid && o.provider) || (!practiceSelector.Visible && (int?)Session["petlogProvider"] != accountid))
                     {
-                        //bummer cousin.  not a provider account.  bounce back to login
+                        //bummer cousin.  not a provider account, or not yours.  bounce back to login
                         Session.Abandon();
                         Response.Redirect("~/providers/");
                     }
@@ -151,7 +151,7 @@ public partial class providers_newlook2 : System.Web.UI.MasterPage
                 //Professionals dropdown
                 professionalDropDown.DataSource = (from l in (new PetDataContext()).Professionals where l.accountid == (accountid) select new { id = l.id, name = l.firstname + " " + l.lastname }).OrderBy(s => s.name);
                 professionalDropDown.DataBind();
-                if (professionalid != "")
+                if (professionalid != "" && professionalDropDown.Items.FindByValue(Request.QueryString["professionalid"]) != null)
                 {
                     professionalDropDown.Items.FindByValue(Request.QueryString["professionalid"].ToString()).Selected = true;
                 }
@@ -170,7 +170,7 @@ public partial class providers_newlook2 : System.Web.UI.MasterPage
     public static string GetBasePath(System.Web.UI.Page page)
     {
         //get path to root
-        string basePath = "http://" + page.Request.Url.Host + page.Request.ApplicationPath;
+        string basePath = page.Request.Url.Scheme + "://" + page.Request.Url.Host + page.Request.ApplicationPath;
         if (!basePath.EndsWith("/")) { basePath += "/"; }
         return basePath;
     }
