@@ -5,7 +5,7 @@ using System.Web.Security;
 public class PetService
 {
     // Puts the signed-in user's account into the session: its id as petlogProvider when it is a provider
-    // account, and whether it is an admin as petAdmin. Right after sign-in (OnLoergin) the request is still
+    // account, and whether it is an admin as petAdmin. Right after sign-in (OnLoggedIn) the request is still
     // anonymous and the user's name is in the forms ticket that the response carries.
     public void isLogged(HttpContext context)
     {

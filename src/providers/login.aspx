@@ -2,7 +2,7 @@
 <html>
 <body>
     <form runat="server">
-        <asp:Login ID="Login1" runat="server" OnLoggedIn="OnLoergin" />
+        <asp:Login ID="Login1" runat="server" OnLoggedIn="OnLoggedIn" />
     </form>
 </body>
 </html>

@@ -8,7 +8,7 @@ using System.Web.UI.WebControls.WebParts;
 
 public partial class providers_login : System.Web.UI.Page
 {
-protected void OnLoergin(object sender, EventArgs e)
+protected void OnLoggedIn(object sender, EventArgs e)
 {
 
     PetService svc = new PetService();
