@@ -237,7 +237,7 @@ public partial class providers_provider_newlook_fullwidth : System.Web.UI.Master
     protected void LinkLogout_Click(object sender, EventArgs e)
     {
         Session.Remove("petlogProvider");
-        Session.Remove("petadmin");
+        Session.Remove("petAdmin");
         Session.Abandon();
         FormsAuthentication.SignOut();
         Response.Redirect("~/providers/login.aspx");

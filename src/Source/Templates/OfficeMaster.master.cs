@@ -159,7 +159,7 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
     protected void LinkLogout_Click(object sender, EventArgs e)
     {
         Session.Remove("petlogProvider");
-        Session.Remove("petadmin");
+        Session.Remove("petAdmin");
         Session.Abandon();
 
         FormsAuthentication.SignOut();

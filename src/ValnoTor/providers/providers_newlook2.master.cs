@@ -178,7 +178,7 @@ public partial class providers_newlook2 : System.Web.UI.MasterPage
     protected void LinkLogout_Click(object sender, EventArgs e)
     {
         Session.Remove("petlogProvider");
-        Session.Remove("petadmin");
+        Session.Remove("petAdmin");
         Session.Abandon();
         FormsAuthentication.SignOut();
         Response.Redirect("~/providers/login.aspx");
