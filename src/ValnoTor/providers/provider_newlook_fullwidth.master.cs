@@ -9,7 +9,7 @@ using System.Web.Profile;
 
 public partial class providers_provider_newlook_fullwidth_master : System.Web.UI.MasterPage
 {
-    public new DefaultProfile Profile
+    public DefaultProfile Profile
     {
         get { return (DefaultProfile)Context.Profile; }
     }
