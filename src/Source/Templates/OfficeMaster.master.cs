@@ -186,8 +186,7 @@ public partial class OfficeMaster : System.Web.UI.MasterPage
 
         if (Request.QueryString["accountid"] == null)
         {
-            int? accountCode = new PetDataContext().Professionals.Where(p => p.id == int.Parse(professionalDropDown.SelectedValue)).FirstOrDefault().accountid;
-            accountFilter = accountCode.ToString();
+            accountFilter = new PetDataContext().Professionals.Where(p => p.id == int.Parse(professionalDropDown.SelectedValue)).FirstOrDefault().accountid.ToString();
         }
         else
         {
